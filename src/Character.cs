@@ -1,0 +1,6 @@
+public class Character {
+    public string name;
+    public int price;
+    public string achievementIOS;
+    public string achievementAndroid;
+}

@@ -1,0 +1,5 @@
+public class Leaderboard {
+    public string ios;
+    public string android;
+    public string amazon;
+}

@@ -1,0 +1,4 @@
+public class Product {
+    public string id;
+    public bool consumable;
+}
